@@ -4,10 +4,7 @@ public class RoomTrigger : MonoBehaviour
 {
     public string roomID;
 
-    /// <summary>
-    /// This is the 3D callback taking a Collider, so 2D colliders never trigger it.
-    /// </summary>
-    void OnTriggerEnter(Collider other)
+    void OnTriggerEnter2D(Collider2D other)
     {
         if (other.CompareTag("Player"))
         {

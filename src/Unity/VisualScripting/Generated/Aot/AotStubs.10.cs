@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// not change what gets bound, so each group refers to the same three operators.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The Preserve attribute on each method keeps the stub from being stripped. Without it,
