@@ -124,7 +124,7 @@ public class Player
             return;
         }
         Engine.Print($"{go.name} at {go.transform.position} {(go.activeSelf ? "active" : "inactive")}");
-        foreach (var c in go.GetComponents<Component>().Where(c => !(c is Transform)))
+        foreach (var c in go.GetComponents<Component>())
         {
             var members = c.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
                 .Select(f => f.Name + "=" + Describe(f.GetValue(c)))

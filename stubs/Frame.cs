@@ -104,12 +104,12 @@ namespace StandIn
                 mb.started = true;
                 Send(mb, "Start");
             }
-            foreach (var mb in Scripts(true))
+            foreach (var mb in Scripts(true).Where(m => m.started))
             {
                 Send(mb, "FixedUpdate");
             }
             Physics();
-            foreach (var mb in Scripts(true))
+            foreach (var mb in Scripts(true).Where(m => m.started))
             {
                 Send(mb, "Update");
             }

@@ -176,6 +176,8 @@ namespace Cinemachine
     public struct LensSettings
     {
         public float OrthographicSize;
+
+        public override string ToString() => "OrthographicSize " + OrthographicSize.ToString("0.###");
     }
 
     public class CinemachineVirtualCamera : UnityEngine.Behaviour
