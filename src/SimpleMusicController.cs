@@ -9,6 +9,7 @@ public class SimpleMusicController : MonoBehaviour
     public AudioClip calmMusic;
     public AudioClip combatMusic;
     PlayerMovement movementScript;
+    AudioClip currentTrack;
 
     void Start()
     {
@@ -26,13 +27,14 @@ public class SimpleMusicController : MonoBehaviour
     }
 
     /// <summary>
-    /// Does nothing when the clip is already current, so calls every frame while inDanger start
-    /// only one fade.
+    /// Does nothing when the track is already playing or fading in, so calls every frame while
+    /// inDanger start only one fade.
     /// </summary>
     void PlayMusic(AudioClip newTrack)
     {
-        if (audioSource != null && audioSource.clip != newTrack)
+        if (audioSource != null && currentTrack != newTrack)
         {
+            currentTrack = newTrack;
             StartCoroutine(FadeOutAndChangeTrack(newTrack, 5f));
         }
     }
