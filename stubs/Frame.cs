@@ -49,6 +49,7 @@ namespace StandIn
             SceneIndex = pendingScene = -1;
             Quit = false;
             Time.time = 0f;
+            // Twice, so that neither this frame's keys nor the last frame's are held.
             Input.Hold(new KeyCode[0]);
             Input.Hold(new KeyCode[0]);
             Input.mousePosition = new Vector3(Camera.ScreenWidth / 2f, Camera.ScreenHeight / 2f, 0f);
