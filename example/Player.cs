@@ -44,7 +44,7 @@ public class Player
         switch (words[0])
         {
             case "wait":
-                Frames(Count(words, 1), new KeyCode[0]);
+                Frames(words.Length > 1 ? int.Parse(words[1]) : 1, new KeyCode[0]);
                 break;
             case "mouse":
                 Engine.MoveMouse(float.Parse(words[1]), float.Parse(words[2]));
@@ -61,8 +61,6 @@ public class Player
         }
         Status();
     }
-
-    static int Count(string[] words, int at) => words.Length > at ? int.Parse(words[at]) : 1;
 
     // Holds the keys for N frames, then one frame with them up.
     void Hold(string[] words)
@@ -109,7 +107,16 @@ public class Player
     static void Send(string objectName, string method)
     {
         var go = Find(objectName);
-        if (go != null && !go.GetComponents<MonoBehaviour>().Select(mb => Engine.Send(mb, method)).Aggregate(false, (a, b) => a | b))
+        if (go == null)
+        {
+            return;
+        }
+        bool found = false;
+        foreach (var mb in go.GetComponents<MonoBehaviour>())
+        {
+            found |= Engine.Send(mb, method);
+        }
+        if (!found)
         {
             Engine.Print("no method " + method + " on " + objectName);
         }
