@@ -263,13 +263,13 @@ public static class Scenes
         tutorial.audioPressed = Source(tutorialObject, "press");
         tutorial.increasePitch = 0.1f;
         tutorial.elevatorClip = Clip("elevator");
-        tutorial.mouseAnimator = Hint(tutorial.mouse = Make("HintMouse", 0f, 0f));
-        tutorial.spaceAnimator = Hint(tutorial.space = Make("HintSpace", 0f, 0f));
-        tutorial.tabAnimator = Hint(tutorial.tab = Make("HintTab", 0f, 0f));
-        tutorial.wAnimator = Hint(tutorial.w = Make("HintW", 0f, 0f));
-        tutorial.aAnimator = Hint(tutorial.a = Make("HintA", 0f, 0f));
-        tutorial.sAnimator = Hint(tutorial.s = Make("HintS", 0f, 0f));
-        tutorial.dAnimator = Hint(tutorial.d = Make("HintD", 0f, 0f));
+        tutorial.mouseAnimator = Add<Animator>(tutorial.mouse = Make("HintMouse", 0f, 0f));
+        tutorial.spaceAnimator = Add<Animator>(tutorial.space = Make("HintSpace", 0f, 0f));
+        tutorial.tabAnimator = Add<Animator>(tutorial.tab = Make("HintTab", 0f, 0f));
+        tutorial.wAnimator = Add<Animator>(tutorial.w = Make("HintW", 0f, 0f));
+        tutorial.aAnimator = Add<Animator>(tutorial.a = Make("HintA", 0f, 0f));
+        tutorial.sAnimator = Add<Animator>(tutorial.s = Make("HintS", 0f, 0f));
+        tutorial.dAnimator = Add<Animator>(tutorial.d = Make("HintD", 0f, 0f));
         tutorial.frontCanvas = Make("FrontCanvas", 0f, 0f);
         tutorial.player = Make("TutorialPlayer", 0f, 0f);
         tutorial.listener = Make("Listener", 0f, 0f);
@@ -288,8 +288,6 @@ public static class Scenes
         a.connections.Add(b);
         b.connections.Add(a);
     }
-
-    static Animator Hint(GameObject hint) => Add<Animator>(hint);
 
     static void MakeRoom(string name, float x, float y)
     {
