@@ -28,6 +28,29 @@ public static class Scenes
 
     public static void Level()
     {
+        // The player.
+        var player = Make("Player", 0f, 0f, "Player");
+        var body = Add<Rigidbody2D>(player);
+        Add<Collider2D>(player).radius = 0.4f;
+        var movement = Add<PlayerMovement>(player);
+        movement.rb = body;
+        movement.animator = Add<Animator>(player);
+        var boxSource = Source(player, null);
+        var killSource = Source(player, "kill");
+        var stepSource = Source(player, null);
+        var respawnPoint = Make("RespawnPoint", 0f, 0f);
+        var death = Add<Death>(player);
+        death.respawner = respawnPoint;
+        death.killSource = killSource;
+        death.red = Make("RedOverlay", 0f, 0f);
+        var lowPass = Add<AudioLowPassFilter>(player);
+        var reverb = Add<ReverbFilter>(player);
+        reverb.lowPasFilter = lowPass;
+        reverb.audioSource = killSource;
+        var sounds = Add<SoundLibrary>(player);
+        sounds.audioSource = stepSource;
+        sounds.kroky = Clip("step");
+
         // Boxes, deliveries, the conveyor, the dropper and throwing.
         var conveyorBox = Engine.Prefab(Make("ConveyorBox", 0f, 0f, "Box"));
         Add<Rigidbody2D>(conveyorBox);
@@ -99,29 +122,6 @@ public static class Scenes
         ui.stick8 = Make("Stick8", 0f, 0f);
         ui.stick9 = Make("Stick9", 0f, 0f);
         ui.stick10 = Make("Stick10", 0f, 0f);
-
-        // The player, made after the places it delivers to, so that their scripts see Q first.
-        var player = Make("Player", 0f, 0f, "Player");
-        var body = Add<Rigidbody2D>(player);
-        Add<Collider2D>(player).radius = 0.4f;
-        var movement = Add<PlayerMovement>(player);
-        movement.rb = body;
-        movement.animator = Add<Animator>(player);
-        var boxSource = Source(player, null);
-        var killSource = Source(player, "kill");
-        var stepSource = Source(player, null);
-        var respawnPoint = Make("RespawnPoint", 0f, 0f);
-        var death = Add<Death>(player);
-        death.respawner = respawnPoint;
-        death.killSource = killSource;
-        death.red = Make("RedOverlay", 0f, 0f);
-        var lowPass = Add<AudioLowPassFilter>(player);
-        var reverb = Add<ReverbFilter>(player);
-        reverb.lowPasFilter = lowPass;
-        reverb.audioSource = killSource;
-        var sounds = Add<SoundLibrary>(player);
-        sounds.audioSource = stepSource;
-        sounds.kroky = Clip("step");
 
         var camera = Make("Main Camera", 0f, 0f, "MainCamera");
         camera.transform.position = new Vector3(0f, 0f, -10f);

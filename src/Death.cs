@@ -73,7 +73,7 @@ public class Death : MonoBehaviour
             dLevel = 1f;
         }
 
-        // Dies every frame while dLevel stays at or under 1; nothing here raises it afterward.
+        // Dies when dLevel is at or under 1; Died refills it.
         if (dLevel <= 1f)
         {
             Died();
@@ -98,6 +98,7 @@ public class Death : MonoBehaviour
         killSource.Play();
 
         gameObject.transform.position = respawner.transform.position;
+        dLevel = 15f;
 
         // The held box is cleared before respawn so RespawnAllBoxes starts with nothing held.
         BoxStateManager.Instance.ClearHeldBox();

@@ -58,7 +58,10 @@ public class Evacuation : MonoBehaviour
         {
             dead = false;
             // Snaps the hue back instead of fading, and stops any fade still running.
-            colorAdjustments.hueShift.value = initialHueShift;
+            if (colorAdjustments != null)
+            {
+                colorAdjustments.hueShift.value = initialHueShift;
+            }
             isFading = false;
             bossActivated = false;
             timer.SetActive(false);
@@ -130,7 +133,10 @@ public class Evacuation : MonoBehaviour
     public void GameFinished()
     {
         endingCancas.SetActive(true);
-        colorAdjustments.hueShift.value = initialHueShift;
+        if (colorAdjustments != null)
+        {
+            colorAdjustments.hueShift.value = initialHueShift;
+        }
         isFading = false;
         bossActivated = false;
         timer.SetActive(false);

@@ -1,5 +1,7 @@
 using UnityEngine;
 
+// Runs before PlayerInteractionController, whose Q would drop the box first.
+[DefaultExecutionOrder(-1)]
 public class Power : MonoBehaviour
 {
     public GameObject exitObject;

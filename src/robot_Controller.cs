@@ -79,7 +79,10 @@ public class robot_Controller : MonoBehaviour
                 break;
             }
         }
-        deathL = deathScript.dLevel;
+        if (deathScript != null)
+        {
+            deathL = deathScript.dLevel;
+        }
         switch (currentState)
         {
             case StateMachine.Patrol:

@@ -145,18 +145,17 @@ namespace StandIn
             Scenes[index]();
         }
 
-        // The scripts of active objects, taken before the pass so that objects made during it wait
-        // for the next frame.
+        // The scripts of active objects in their execution order, taken before the pass so that
+        // objects made during it wait for the next frame.
         static IEnumerable<MonoBehaviour> Scripts(bool enabledOnly)
         {
-            foreach (var go in objects.ToList())
+            var scripts = objects.SelectMany(go => go.components.OfType<MonoBehaviour>())
+                .OrderBy(mb => mb.GetType().GetCustomAttribute<DefaultExecutionOrder>()?.order ?? 0).ToList();
+            foreach (var mb in scripts)
             {
-                foreach (var mb in go.components.OfType<MonoBehaviour>().ToList())
+                if (mb.gameObject.active && !mb.Dead && (mb.enabled || !enabledOnly))
                 {
-                    if (go.active && !mb.Dead && (mb.enabled || !enabledOnly))
-                    {
-                        yield return mb;
-                    }
+                    yield return mb;
                 }
             }
         }

@@ -98,6 +98,18 @@ namespace UnityEngine
         }
     }
 
+    // Scripts of a lower order get each message first; the rest keep the scene's order.
+    [System.AttributeUsage(System.AttributeTargets.Class)]
+    public class DefaultExecutionOrder : System.Attribute
+    {
+        public DefaultExecutionOrder(int order)
+        {
+            this.order = order;
+        }
+
+        public int order { get; }
+    }
+
     [System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = true)]
     public class HeaderAttribute : System.Attribute
     {

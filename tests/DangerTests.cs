@@ -101,6 +101,8 @@ public class DangerTests
         Assert.DoesNotContain("[audio] Player plays kill", game.Lines);
         game.Run("wait 1");
         Assert.Contains("[audio] Player plays kill", game.Lines);
+        game.Clear().Run("wait 1");
+        Assert.DoesNotContain("[audio] Player plays kill", game.Lines);
 
         robot.transform.position = new Vector3(20f, 0f, 0f);
         death.dLevel = 10f;

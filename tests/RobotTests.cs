@@ -34,6 +34,19 @@ public class RobotTests
     }
 
     [Fact]
+    public void TheRobotPatrolsWithoutADeathScript()
+    {
+        var game = Game.Level();
+        var robot = Game.Get<robot_Controller>("Robot");
+        // As Start leaves it in a scene with no Death.
+        robot.deathScript = null;
+        game.Run("wait 100");
+        Assert.Contains("Death script not found!", game.Lines);
+        Assert.DoesNotContain(game.Lines, l => l.StartsWith("NullReferenceException"));
+        Assert.NotEqual(new Vector2(44f, 0f), (Vector2)robot.transform.position);
+    }
+
+    [Fact]
     public void TheRobotSpeedsUpByAboutHalfAUnitASecond()
     {
         Game.Level("wait 250");
