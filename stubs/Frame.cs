@@ -30,6 +30,7 @@ namespace StandIn
         static readonly List<(Object target, float at)> destroys = new List<(Object, float)>();
         static HashSet<(Collider2D, Collider2D)> contacts = new HashSet<(Collider2D, Collider2D)>();
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
+        static readonly Dictionary<Type, int> orders = new Dictionary<Type, int>();
         internal static int pendingScene = -1;
 
         public static IReadOnlyList<GameObject> Objects => objects;
@@ -149,8 +150,7 @@ namespace StandIn
         // objects made during it wait for the next frame.
         static IEnumerable<MonoBehaviour> Scripts(bool enabledOnly)
         {
-            var scripts = objects.SelectMany(go => go.components.OfType<MonoBehaviour>())
-                .OrderBy(mb => mb.GetType().GetCustomAttribute<DefaultExecutionOrder>()?.order ?? 0).ToList();
+            var scripts = objects.SelectMany(go => go.components.OfType<MonoBehaviour>()).OrderBy(Order).ToList();
             foreach (var mb in scripts)
             {
                 if (mb.gameObject.active && !mb.Dead && (mb.enabled || !enabledOnly))
@@ -158,6 +158,17 @@ namespace StandIn
                     yield return mb;
                 }
             }
+        }
+
+        // A script's DefaultExecutionOrder, read once for each type.
+        static int Order(MonoBehaviour mb)
+        {
+            var type = mb.GetType();
+            if (!orders.TryGetValue(type, out int order))
+            {
+                orders[type] = order = type.GetCustomAttribute<DefaultExecutionOrder>()?.order ?? 0;
+            }
+            return order;
         }
 
         public static bool Send(MonoBehaviour mb, string message, object argument = null)
