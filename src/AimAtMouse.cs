@@ -21,7 +21,7 @@ public class AimAtMouse : MonoBehaviour
         mousePosition.z = 0f;
 
 
-        Vector2 direction = (Vector2)(mousePosition - targetObject.transform.position).normalized;
+        Vector2 direction = (mousePosition - targetObject.transform.position).normalized;
 
 
         float angle = Mathf.Atan2(direction.y, direction.x) * Mathf.Rad2Deg;

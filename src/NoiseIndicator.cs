@@ -31,10 +31,6 @@ public class NoiseIndicator : MonoBehaviour
 
     void Update()
     {
-        Color newColor = myRawImage.color;
-
-        myRawImage.color = newColor;
-
         // Uses the values from the previous frame, since they are recalculated below.
         myRawImage.color = new Color(robotRadiation + 0.2f, robotRadiation + 0.2f, robotRadiation + 0.2f, opacity);
 
