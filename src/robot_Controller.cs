@@ -79,10 +79,6 @@ public class robot_Controller : MonoBehaviour
                 break;
             }
         }
-        if (deathScript != null)
-        {
-            deathL = deathScript.dLevel;
-        }
         switch (currentState)
         {
             case StateMachine.Patrol:
