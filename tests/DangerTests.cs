@@ -9,8 +9,6 @@ using Xunit;
 
 public class DangerTests
 {
-    static Vector3 PlayerAt => Game.Object("Player").transform.position;
-
     static float Mixer(string parameter)
     {
         Game.Get<SafeRoom>("SafeRoom").audioMixer.GetFloat(parameter, out float value);
@@ -78,7 +76,7 @@ public class DangerTests
             game.Run("wait 1");
         }
         Assert.Contains("[audio] Player plays kill", game.Lines);
-        Assert.Equal(new Vector2(36f, 0f), (Vector2)PlayerAt);
+        Assert.Equal(new Vector2(36f, 0f), (Vector2)Game.PlayerAt);
         Assert.False(BoxStateManager.Instance.HeldBox);
         Assert.True(Game.Object("Box1").activeSelf);
         Assert.True(Game.Object("Box2").activeSelf);
@@ -200,7 +198,7 @@ public class DangerTests
         var game = Game.Level("A 80", "S 31", "E", "wait 5", "D 40");
         Game.Get<Timer>("Timer").currentTime = 0.05f;
         game.Run("wait 5");
-        Assert.Equal(new Vector2(0f, 0f), (Vector2)PlayerAt);
+        Assert.Equal(new Vector2(0f, 0f), (Vector2)Game.PlayerAt);
         Assert.Equal(60f, Game.Get<Timer>("Timer").currentTime);
         Assert.False(Game.Get<Evacuation>("Evacuation").bossActivated);
         Assert.False(Game.Object("Timer").activeSelf);

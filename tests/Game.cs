@@ -43,7 +43,9 @@ sealed class Game
         return this;
     }
 
-    public static T Get<T>(string name) => Engine.Objects.First(g => g.name == name).GetComponent<T>();
+    public static T Get<T>(string name) => Object(name).GetComponent<T>();
 
     public static GameObject Object(string name) => Engine.Objects.FirstOrDefault(g => g.name == name);
+
+    public static Vector3 PlayerAt => Object("Player").transform.position;
 }

@@ -4,16 +4,14 @@ using Xunit;
 
 public class LevelTests
 {
-    static Vector3 PlayerAt => Game.Object("Player").transform.position;
-
     [Fact]
     public void L1_WasdMovesAtMovespeedAndSpaceSprints()
     {
         var game = Game.Level("D 10");
-        Assert.Equal(1.0, PlayerAt.x, 0.01);
+        Assert.Equal(1.0, Game.PlayerAt.x, 0.01);
         game.Run("W D 10");
-        Assert.Equal(1.71, PlayerAt.x, 0.01);
-        Assert.Equal(0.71, PlayerAt.y, 0.01);
+        Assert.Equal(1.71, Game.PlayerAt.x, 0.01);
+        Assert.Equal(0.71, Game.PlayerAt.y, 0.01);
 
         var movement = Game.Get<PlayerMovement>("Player");
         var animator = Game.Get<Animator>("Player");
@@ -109,7 +107,7 @@ public class LevelTests
         Assert.False(BoxStateManager.Instance.HeldBox);
         var box = Game.Object("Box1");
         Assert.True(box.activeSelf);
-        Assert.Equal(PlayerAt.y, box.transform.position.y, 0.01);
+        Assert.Equal(Game.PlayerAt.y, box.transform.position.y, 0.01);
         Assert.Contains("[audio] Player plays drop_box", game.Lines);
     }
 
